@@ -60,7 +60,7 @@ namespace ScintillaWPFSample
             ScintillaControl.Folding.IsEnabled = true;
             ScintillaControl.Folding.UseCompactFolding = true;
 
-            //clear the autocomplete channel
+            //clear the autocomplete list
             ScintillaControl.AutoComplete.List.Clear();
 
             //Otherwise, when inside an if statement and an auto complete box
